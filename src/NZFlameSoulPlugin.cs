@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 
@@ -27,6 +28,8 @@ namespace EvroNix.NZFlameSoul
             OtherLoader.OtherLoader.RegisterDirectLoad(NZFlameSoulPlugin.BasePath,
                 "EvroNix.NZFlameSoul", "", "", "nz_flame_soul", "");
         }
+
+        internal static new ManualLogSource Logger;
 
         /// <summary>
         /// Folder holding the plugin DLL; the nz_flame_soul content is registered from here, so it
